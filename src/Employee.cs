@@ -1,5 +1,4 @@
 using System;
-using SolleNo.General;
 
 namespace SolleNo.Payroll
 {
