@@ -26,8 +26,7 @@ namespace SolleNo.Payroll
 		{
 			// Each call builds a new PayrollCompany around the shared application; nothing here
 			// caches companies, so opening the same name twice gives two separate objects.
-			PayrollCompany rc = new PayrollCompany(sCompanyName, this._PayrollApplication);
-			return rc;
+			return new PayrollCompany(sCompanyName, this._PayrollApplication);
 		}
 	}
 }

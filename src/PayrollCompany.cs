@@ -45,8 +45,6 @@ namespace SolleNo.Payroll
         /// </summary>
         public string ProcessTimeSheets()
         {
-            string sRetVal = string.Empty;
-
             int currentRecord = 0;
 
             // Counted once before the loop so every progress event carries the same total;
@@ -59,7 +57,7 @@ namespace SolleNo.Payroll
                 ProcessTimeSheetsForEmployee(kvp.Key, kvp.Value, currentRecord, numrecords);
             }
 
-            return sRetVal;
+            return string.Empty;
         }
 
 
@@ -121,11 +119,8 @@ namespace SolleNo.Payroll
             owage.PayDate = ts.TimeSheetDate;
             owage.PaymentDate = ts.TimeSheetDate;
 
-            PayElement pe;
-            foreach (KeyValuePair<string, PayElement> kvp in ts.PayElements)
+            foreach (PayElement pe in ts.PayElements.Values)
             {
-                pe = kvp.Value;
-
                 // IDs are stored upper case by PayElement, so these comparisons match regardless
                 // of the case the caller used. An ID not listed here is ignored.
                 if (pe.ID == "BASICPAY") owage.BasicPay += pe.Value;
@@ -164,8 +159,7 @@ namespace SolleNo.Payroll
         /// </summary>
         private Employee AddNewEmployee(string sWorksNo)
         {
-            EmployeeClass eclass = new EmployeeClass();
-            Employee newEmployee = new Employee(eclass);
+            Employee newEmployee = new Employee(new EmployeeClass());
             newEmployee.TaxBasis = 2;
             newEmployee.Surname = "New";
             newEmployee.Firstname = "Employee";
